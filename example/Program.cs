@@ -16,10 +16,11 @@ public static class Program
             return;
         }
 
+        string joined = string.Join(":", args);
         SoundTemplate tem = SoundTemplate.Tem(args);
         if (tem == null)
         {
-            Console.WriteLine("No entry has the key \"" + string.Join(":", args) + "\".");
+            Console.WriteLine("No entry has the key \"" + joined + "\".");
         }
         else
         {
@@ -37,6 +38,6 @@ public static class Program
         {
             Console.WriteLine("  " + item.key);
         }
-        Console.WriteLine(list.Count + " entries under \"" + string.Join(":", args) + ":\".");
+        Console.WriteLine(list.Count + " entries under \"" + joined + ":\".");
     }
 }
