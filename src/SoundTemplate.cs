@@ -3471,7 +3471,7 @@ public class SoundTemplate
 			tem0.IsLoop = false;
 			// This field holds several keys separated by ','. A ':' separator would be ambiguous
 			// here, since every key already contains ':'.
-			tem0.MutexSoundID = "P019:vo-girl-encourage-nice-color,P019:vo-girl-encourage-lovely,P019:vo-girl-encourage-she-looks-adorable,P019:vo-girl-encourage-you-got-style,P019:vo-girl-wow-you-looks-great,P019:vo-girl-encourage-so-cute3,P019:vo-girl-encourage-ihihihi,P019:vo-girl-enc";
+			tem0.MutexSoundID = "P019:vo-girl-encourage-nice-color,P019:vo-girl-encourage-lovely,P019:vo-girl-encourage-she-looks-adorable,P019:vo-girl-encourage-you-got-style,P019:vo-girl-wow-you-looks-great,P019:vo-girl-encourage-so-cute3,P019:vo-girl-encourage-ihihihi";
 			tem0.MutexAndStopSoundID = "";
          
 			msData.Add(tem0.key,tem0);

@@ -29,6 +29,16 @@ public class SoundTemplateTests
     }
 
     [Fact]
+    public void Dic_MutexListsHoldNoCutOffKey()
+    {
+        foreach (var tem in SoundTemplate.Dic().Values)
+        {
+            var keys = (tem.MutexSoundID + "," + tem.MutexAndStopSoundID).Split(',');
+            Assert.DoesNotContain(keys, k => k != "" && keys.Any(o => o != k && o.StartsWith(k)));
+        }
+    }
+
+    [Fact]
     public void Tem_FindsTheEntryStoredUnderTheJoinedKey()
     {
         var tem = SoundTemplate.Tem("P001", "carbeep");
