@@ -93,7 +93,7 @@ public class SoundTemplate
             // Appending ':' to each stored key makes the match stop at a segment boundary.
             // Lis("P001", "carbeep") builds "P001:carbeep:", which matches "P001:carbeep:" but not
             // "P001:carbeep2:". Lis("P00") builds "P00:" and matches nothing.
-            if ((item.Key.ToString() + ":").StartsWith(key))
+            if ((item.Key + ":").StartsWith(key))
             {
                 // The list holds the same instances as the table, so changing a field on a result
                 // changes it for every later lookup.
@@ -4547,7 +4547,7 @@ public class SoundTemplate
         // "P023:spring" each match only their own spelling.
         if (msData.TryGetValue(strB.ToString(), out val))
         {
-            return val; ;
+            return val;
         }
         else
         {
