@@ -73,18 +73,18 @@ public class SoundTemplate
     {
         // Called only to fill the table on first use. The entries are then read through msData.
         Dic (); 
-        string key = string.Empty;
+        string prefix = string.Empty;
         foreach (var item in keys)
         {
             // Every part, including the last, is followed by ':', so Lis("P001") searches for
             // "P001:". With no arguments the prefix stays empty and every entry matches. A null
             // argument throws NullReferenceException here. Numbers are not padded: Lis("BGM", 1)
             // searches for "BGM:1:" and finds nothing.
-            key += item.ToString() + ":";
+            prefix += item.ToString() + ":";
         }
 
         // A new list is returned on every call. When nothing matches it is empty, never null.
-        List<SoundTemplate> datas = new List<SoundTemplate>();
+        List<SoundTemplate> matches = new List<SoundTemplate>();
 
         // Results come in the dictionary's enumeration order, which the Dictionary contract does
         // not tie to the order entries were added.
@@ -93,15 +93,15 @@ public class SoundTemplate
             // Appending ':' to each stored key makes the match stop at a segment boundary.
             // Lis("P001", "carbeep") builds "P001:carbeep:", which matches "P001:carbeep:" but not
             // "P001:carbeep2:". Lis("P00") builds "P00:" and matches nothing.
-            if ((item.Key + ":").StartsWith(key))
+            if ((item.Key + ":").StartsWith(prefix))
             {
                 // The list holds the same instances as the table, so changing a field on a result
                 // changes it for every later lookup.
-                datas.Add(item.Value);
+                matches.Add(item.Value);
             }
         }
       
-        return datas;
+        return matches;
     }
     /// <summary>
     /// Fills the whole table on the first call and returns the live static dictionary on every
@@ -4532,20 +4532,20 @@ public class SoundTemplate
         // At least one part is required. Calling with no arguments throws
         // IndexOutOfRangeException, and a null first part or Tem(null) throws
         // NullReferenceException.
-        StringBuilder strB = new StringBuilder(keys[0].ToString());
+        StringBuilder joinedKey = new StringBuilder(keys[0].ToString());
         if (keys.Length > 1)
         {
             for (int i = 1; i < keys.Length; i++)
             {
                 // Unlike Lis, no trailing ':' is added, because the whole string must equal a key
                 // rather than start one.
-                strB.Append(":").Append(keys[i].ToString());
+                joinedKey.Append(":").Append(keys[i].ToString());
             }
         }
         SoundTemplate val;
         // The default string comparer is ordinal and case-sensitive, so "P016:Spring" and
         // "P023:spring" each match only their own spelling.
-        if (msData.TryGetValue(strB.ToString(), out val))
+        if (msData.TryGetValue(joinedKey.ToString(), out val))
         {
             return val;
         }
